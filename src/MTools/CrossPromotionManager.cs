@@ -24,7 +24,7 @@ namespace MTools {
             if (randomized) {
                 int count = list.Count;
                 // The final slot is skipped because it could only swap with itself.
-                for (int last = count - 1, i = 0; i < last; i++) {
+                for (int i = 0; i < count - 1; i++) {
                     // Integer Random.Range excludes its max, so swapIndex runs from i to count-1;
                     // choosing only from i onward keeps every order equally likely.
                     int swapIndex = Random.Range(i, count);
