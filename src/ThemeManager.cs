@@ -42,8 +42,8 @@ public class ThemeManager : MSingleton<ThemeManager> {
 		foreach (Image im in uiImagesForground){
 			im.color = currentTheme.uiForground;
 		}
-		foreach (Text im in uiLabels){
-			im.color = currentTheme.uiText;
+		foreach (Text label in uiLabels){
+			label.color = currentTheme.uiText;
 		}
 	}
 }
